@@ -1,0 +1,22 @@
+using System;
+
+namespace ELDATRA.DC.INV.CL.Common
+{
+    /// <summary>
+    /// 金额计算：按十进制计算，避免二进制舍入误差
+    /// </summary>
+    public class NumberUtils
+    {
+        //加法
+        public static double Add(double value1, double value2)
+        {
+            return (double)((decimal)value1 + (decimal)value2);
+        }
+
+        //四舍五入（远离零）
+        public static double Round(double value, int digits)
+        {
+            return (double)Math.Round((decimal)value, digits, MidpointRounding.AwayFromZero);
+        }
+    }
+}

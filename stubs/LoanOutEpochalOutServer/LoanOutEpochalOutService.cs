@@ -86,11 +86,15 @@ namespace LoanOutEpochalOutServer
         }
 
         /// <summary>
-        /// 额度授权保存交易：额度须属本企业，划转金额不得超过可用限额
+        /// 额度授权保存交易：本企业无待审核的授权，额度须属本企业，划转金额不得超过可用限额
         /// </summary>
         public void doTranLoanOutEpochalOutSave(LoanOutEpochalOutBean loanOutEpochalOutBean)
         {
             Odi092 odi092 = loanOutEpochalOutBean.ODI092DS;
+            if (this.pending.ContainsKey(odi092.ENCODE))
+            {
+                throw new ErrorException("本企业已提交的额度授权尚在审核中，不能再次办理。");
+            }
             List<LoanObjInfo> loans;
             this.enterprises.TryGetValue(odi092.ENCODE, out loans);
             LoanObjInfo loan = loans == null ? null : loans.Find(l => l.OLOANNO == odi092.OLOANNO);

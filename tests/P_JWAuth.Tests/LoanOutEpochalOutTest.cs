@@ -140,6 +140,8 @@ namespace P_JWAuth.Tests
             FrmLoanOutEpochalOut_1 form = Screen.Open(this.main);
             Screen.FillGood(form);
             Screen.Set(form, "clExTxtRemark", "季度划转");
+            //清空的金额按0计
+            Screen.Set(form, "clExTxtAmt5", "");
 
             Assert.Empty(Screen.Click(form, "btnOk"));
 
@@ -174,6 +176,17 @@ namespace P_JWAuth.Tests
             Assert.Same(form, this.main.CurForm);
             Assert.False(form.IsDisposed);
             Assert.Empty(this.server.Pending);
+
+            //同时打开的另一画面先保存后，本画面的保存被拒绝，不覆盖已保存的授权
+            LoanOutEpochalOutMain other = new LoanOutEpochalOutMain();
+            FrmLoanOutEpochalOut_1 otherForm = Screen.Open(other);
+            Screen.FillGood(otherForm);
+            Assert.Empty(Screen.Click(otherForm, "btnOk"));
+            LoanOutEpochalOutBean saved = this.server.Pending[ORG_CODE];
+            Screen.FillGood(form);
+            Assert.Contains("审核中", Assert.Single(Screen.Click(form, "btnOk")));
+            Assert.Same(saved, this.server.Pending[ORG_CODE]);
+            Assert.Same(form, this.main.CurForm);
             form.Close();
         }
 

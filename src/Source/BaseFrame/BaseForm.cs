@@ -1,7 +1,7 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
+using ELDATRA.DC.INV.CL.Common;
 using ELDATRA.DC.INV.CL.Common.CLControls;
 using ELDATRA.DC.INV.CL.Message;
 
@@ -123,14 +123,12 @@ namespace ELDATRA.DC.INV.CL.BaseFrame
                 CLEXComboBox comboBox = control as CLEXComboBox;
                 if (textBox != null)
                 {
-                    double value;
                     fieldsName = textBox.FieldsName;
                     if (textBox.MustBeEntered && textBox.Text.Trim().Length == 0)
                     {
                         msgId = MSG_MUST_BE_ENTERED;
                     }
-                    else if (textBox.TextMode == InputMode.Numeric && textBox.MustGreaterZero
-                        && !(Double.TryParse(textBox.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out value) && value > 0))
+                    else if (textBox.TextMode == InputMode.Numeric && textBox.MustGreaterZero && !(NumberUtils.ToDouble(textBox.Text) > 0))
                     {
                         msgId = MSG_MUST_GREATER_ZERO;
                     }

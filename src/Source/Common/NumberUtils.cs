@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace ELDATRA.DC.INV.CL.Common
 {
@@ -11,6 +12,13 @@ namespace ELDATRA.DC.INV.CL.Common
         public static double Add(double value1, double value2)
         {
             return (double)((decimal)value1 + (decimal)value2);
+        }
+
+        //金额文字转数值：空白或不是数值时为0
+        public static double ToDouble(String text)
+        {
+            double value;
+            return Double.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out value) ? value : 0;
         }
 
         //四舍五入（远离零）

@@ -121,8 +121,8 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut
             //外部账户金额划转校验
             for (int i = 0; i < 6; i++)
             {
-                amt = NumberUtils.Add(amt, Convert.ToDouble(this.amtList[i].Text));
-                if (!String.IsNullOrEmpty(this.accvpfnoList[i].Text) && Convert.ToDouble(this.amtList[i].Text) <= 0)
+                amt = NumberUtils.Add(amt, NumberUtils.ToDouble(this.amtList[i].Text));
+                if (!String.IsNullOrEmpty(this.accvpfnoList[i].Text) && NumberUtils.ToDouble(this.amtList[i].Text) <= 0)
                 {
                     MessageHelper.ShowMsg("JWAUTHCM0006", CommonType.GetTypeText("acctype", i.ToString()));
                     this.amtList[i].Focus();
@@ -282,7 +282,7 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut
                 com.dc.countryOut.auth.entity.Odi092a odi092A = new com.dc.countryOut.auth.entity.Odi092a();
                 odi092A.ID.ACCTYPE = i.ToString();
                 odi092A.ID.VPFNO = string.Empty;
-                odi092A.AMT = Convert.ToDouble(this.amtList[i].Text);
+                odi092A.AMT = NumberUtils.ToDouble(this.amtList[i].Text);
                 odi092A.AMTREG = 0;
                 odi092A.ACCVPFNO = this.accvpfnoList[i].Text;
                 odi092A.AMTACCCUR = 0;

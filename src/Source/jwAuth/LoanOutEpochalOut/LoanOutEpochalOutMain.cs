@@ -7,11 +7,11 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut
     public class LoanOutEpochalOutMain : BaseMain
     {
         //全局业务数据实体
-        private LoanOutEpochalOutBean LoanOutEpochalOut = new LoanOutEpochalOutBean();
+        private LoanOutEpochalOutBean loanOutEpochalOut = new LoanOutEpochalOutBean();
         private LoanOutEpochalOutBean LOANOUTEPOCHALOUT
         {
-            get { return this.LoanOutEpochalOut; }
-            set { this.LoanOutEpochalOut = value; }
+            get { return this.loanOutEpochalOut; }
+            set { this.loanOutEpochalOut = value; }
         }
 
         private LoanOutEpochalOutBean entity;
@@ -28,10 +28,6 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut
                 if (!CurForm.OnDrillDown())
                 {
                     return false;
-                }
-                else
-                {
-                    String curFormId = CurForm.FormId;
                 }
             }
 

@@ -32,8 +32,8 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut.BEAN
             }
 
             //授信检查
-            private List<com.dc.countryOut.auth.entity.Odi092a> odi092aList = new List<com.dc.countryOut.auth.entity.Odi092a>();
-            public List<com.dc.countryOut.auth.entity.Odi092a> ODI092ALIST
+            private List<Odi092a> odi092aList = new List<Odi092a>();
+            public List<Odi092a> ODI092ALIST
             {
                 get { return this.odi092aList; }
                 set { this.odi092aList = value; }

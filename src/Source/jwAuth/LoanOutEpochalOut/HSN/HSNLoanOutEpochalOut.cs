@@ -22,8 +22,7 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut.HSN
         {
             try
             {
-                LoanOutEpochalOutBean entity = hsnLoanOutEpochalOut.getFeListForAuth(encode);
-                return entity;
+                return hsnLoanOutEpochalOut.getFeListForAuth(encode);
             }
             catch (Exception e)
             {

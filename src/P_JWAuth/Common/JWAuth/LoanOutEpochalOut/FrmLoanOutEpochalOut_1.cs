@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using com.dc.commons.exception;
+using com.dc.countryOut.auth.entity;
 using ELDATRA.DC.INV.CL.AuthCommon;
 using ELDATRA.DC.INV.CL.BaseFrame;
 using ELDATRA.DC.INV.CL.Common;
@@ -29,7 +30,7 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut
         }
 
         public FrmLoanOutEpochalOut_1(BaseMain businessMain)
-            : base(businessMain, "FrmLoanOutEpochalOut_1", true, new ButtonEnum[] { })
+            : base(businessMain, LoanOutEpochalOutConst.C_FRM_ID_1, true, new ButtonEnum[] { })
         {
             InitializeComponent();
             this.Buttons = new ButtonEnum[] { ButtonEnum.CancelClose };
@@ -119,7 +120,7 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut
         {
             double amt = 0;
             //外部账户金额划转校验
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < this.amtList.Count; i++)
             {
                 amt = NumberUtils.Add(amt, NumberUtils.ToDouble(this.amtList[i].Text));
                 if (!String.IsNullOrEmpty(this.accvpfnoList[i].Text) && NumberUtils.ToDouble(this.amtList[i].Text) <= 0)
@@ -239,7 +240,7 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut
         private void GetDataBuzz()
         {
             ENTITY.ODI092ALIST.Clear();
-            com.dc.countryOut.auth.entity.Odi092 odi092 = new com.dc.countryOut.auth.entity.Odi092();
+            Odi092 odi092 = new Odi092();
             odi092.VPFNO = string.Empty;
             odi092.VALIDTO = DateTime.MaxValue;
             //基本信息
@@ -277,9 +278,9 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut
             odi092.EXTAMT1 = 0;
             ENTITY.ODI092DS = odi092;
             //账户信息
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < this.amtList.Count; i++)
             {
-                com.dc.countryOut.auth.entity.Odi092a odi092A = new com.dc.countryOut.auth.entity.Odi092a();
+                Odi092a odi092A = new Odi092a();
                 odi092A.ID.ACCTYPE = i.ToString();
                 odi092A.ID.VPFNO = string.Empty;
                 odi092A.AMT = NumberUtils.ToDouble(this.amtList[i].Text);
@@ -296,12 +297,11 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut
             try
             {
                 DataTable dt = new DataTable();
-                DataColumn dcLoanno = new DataColumn("Oloanno");
-                dt.Columns.Add(dcLoanno);
-                foreach (BEAN.LoanObjInfo i in ENTITY.LOANOBJINFO)
+                dt.Columns.Add("Oloanno");
+                foreach (BEAN.LoanObjInfo loanObjInfo in ENTITY.LOANOBJINFO)
                 {
                     DataRow dr = dt.NewRow();
-                    dr["Oloanno"] = i.OLOANNO;
+                    dr["Oloanno"] = loanObjInfo.OLOANNO;
                     dt.Rows.Add(dr);
                 }
                 return dt;
@@ -318,16 +318,16 @@ namespace ELDATRA.DC.INV.CL.jwAuth.LoanOutEpochalOut
             try
             {
                 string oloanno = this.clExCbOloanno.SelectedStringValue;
-                foreach (BEAN.LoanObjInfo i in ENTITY.LOANOBJINFO)
+                foreach (BEAN.LoanObjInfo loanObjInfo in ENTITY.LOANOBJINFO)
                 {
-                    if (i.OLOANNO.Equals(oloanno))
+                    if (loanObjInfo.OLOANNO.Equals(oloanno))
                     {
-                        this.lblFerdate.Text = i.FERDATE;
-                        this.lblGrpname.Text = i.GRPNAME;
-                        this.lblGrpename.Text = i.GRPENAME;
-                        this.lblBankcode.Text = i.BANKCODE;
-                        this.lblBankname.Text = i.BANKNAME;
-                        this.lblAccvpfno.Text = i.ACCVPFNO;
+                        this.lblFerdate.Text = loanObjInfo.FERDATE;
+                        this.lblGrpname.Text = loanObjInfo.GRPNAME;
+                        this.lblGrpename.Text = loanObjInfo.GRPENAME;
+                        this.lblBankcode.Text = loanObjInfo.BANKCODE;
+                        this.lblBankname.Text = loanObjInfo.BANKNAME;
+                        this.lblAccvpfno.Text = loanObjInfo.ACCVPFNO;
                     }
                 }
             }

@@ -19,8 +19,6 @@ namespace ELDATRA.DC.INV.CL.BaseFrame
 
         //业务模块
         private BaseMain businessMain;
-        //画面ID
-        private String formId;
         //是否显示确定按钮
         private bool hasOkButton;
         //按钮栏的按钮
@@ -31,7 +29,6 @@ namespace ELDATRA.DC.INV.CL.BaseFrame
         public BaseForm(BaseMain businessMain, String formId, bool hasOkButton, ButtonEnum[] buttons)
         {
             this.businessMain = businessMain;
-            this.formId = formId;
             this.hasOkButton = hasOkButton;
             this.pnlButtons.Dock = DockStyle.Bottom;
             this.pnlButtons.FlowDirection = FlowDirection.RightToLeft;
@@ -39,11 +36,6 @@ namespace ELDATRA.DC.INV.CL.BaseFrame
             this.Controls.Add(this.pnlButtons);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Buttons = buttons;
-        }
-
-        public String FormId
-        {
-            get { return this.formId; }
         }
 
         public ButtonEnum[] Buttons
